@@ -37,11 +37,6 @@ namespace System.Windows.Automation
         }
     }
 
-    public sealed class TreeWalker
-    {
-        public static readonly TreeWalker ControlViewWalker = new TreeWalker();
-    }
-
     public sealed class AutomationElementCollection : IEnumerable
     {
         public IEnumerator GetEnumerator()
